@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace Unicorn2.Addon.Adressvalidierung
 {
     /// <summary>
